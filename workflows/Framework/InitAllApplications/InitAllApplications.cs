@@ -1,0 +1,6 @@
+namespace Dispatcher_NF.Framework
+{
+    public class InitAllApplications : System.Activities.Activity
+    {
+    }
+}

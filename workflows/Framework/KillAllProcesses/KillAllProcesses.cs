@@ -1,0 +1,6 @@
+namespace Dispatcher_NF.Framework
+{
+    public class KillAllProcesses : System.Activities.Activity
+    {
+    }
+}

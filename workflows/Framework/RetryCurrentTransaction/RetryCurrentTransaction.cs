@@ -1,0 +1,6 @@
+namespace Dispatcher_NF.Framework
+{
+    public class RetryCurrentTransaction : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dispatcher_NF
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

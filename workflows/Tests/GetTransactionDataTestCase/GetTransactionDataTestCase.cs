@@ -1,0 +1,6 @@
+namespace Dispatcher_NF.Tests
+{
+    public class GetTransactionDataTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dispatcher_NF.Tests
+{
+    public class InitAllSettingsTestCase : System.Activities.Activity
+    {
+    }
+}

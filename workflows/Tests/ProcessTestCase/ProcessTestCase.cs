@@ -1,0 +1,6 @@
+namespace Dispatcher_NF.Tests
+{
+    public class ProcessTestCase : System.Activities.Activity
+    {
+    }
+}
